@@ -10,6 +10,16 @@ namespace AxCELL50Lib_ECELL {
     [DefaultEvent("DropCellSelected")]
     public partial class AxCell : AxHost {
         
+        private CELL50Lib_ECELL._DCell2000 ocx;
+        
+        private AxCellEventMulticaster eventMulticaster;
+        
+        private AxHost.ConnectionPointCookie cookie;
+        
+        public AxCell() : 
+                base("de334442-dc1c-4b88-a1c1-a305bd35432f") {
+        }
+        
         /// <summary>
         /// DispId 35 ties this property to the control's dispatch member; changing the number binds
         /// it to a different member of the hosted control. Hidden serialization keeps the designer
@@ -328,6 +338,393 @@ namespace AxCELL50Lib_ECELL {
                 throw new AxHost.InvalidActiveXStateException("AutoLenUseMergedCells", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             this.ocx.AutoLenUseMergedCells(bUse);
+        }
+        
+        /// <summary>
+        /// AxHost calls this once it has created the control. A control that is not a _DCell2000
+        /// leaves ocx null, so every member keeps refusing calls.
+        /// </summary>
+        protected override void AttachInterfaces() {
+            try {
+                this.ocx = ((CELL50Lib_ECELL._DCell2000)(this.GetOcx()));
+            }
+            catch (System.Exception) {
+            }
+        }
+        
+        /// <summary>
+        /// Connects a multicaster for this wrapper to the control's event source, so that the
+        /// control's event calls come back as this wrapper's events.
+        /// </summary>
+        protected override void CreateSink() {
+            try {
+                this.eventMulticaster = new AxCellEventMulticaster(this);
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(CELL50Lib_ECELL._DCell2000Events));
+            }
+            catch (System.Exception) {
+            }
+        }
+        
+        protected override void DetachSink() {
+            try {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception) {
+            }
+        }
+        
+        internal void RaiseOnDropCellSelected(object sender, _DCell2000Events_DropCellSelectedEvent e) {
+            if ((this.DropCellSelected != null)) {
+                this.DropCellSelected(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCheckCellChanged(object sender, _DCell2000Events_CheckCellChangedEvent e) {
+            if ((this.CheckCellChanged != null)) {
+                this.CheckCellChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowMove(object sender, _DCell2000Events_AllowMoveEvent e) {
+            if ((this.AllowMove != null)) {
+                this.AllowMove(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowSizeCol(object sender, _DCell2000Events_AllowSizeColEvent e) {
+            if ((this.AllowSizeCol != null)) {
+                this.AllowSizeCol(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowInputFormula(object sender, _DCell2000Events_AllowInputFormulaEvent e) {
+            if ((this.AllowInputFormula != null)) {
+                this.AllowInputFormula(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowEditCell(object sender, _DCell2000Events_AllowEditCellEvent e) {
+            if ((this.AllowEditCell != null)) {
+                this.AllowEditCell(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowDelCell(object sender, _DCell2000Events_AllowDelCellEvent e) {
+            if ((this.AllowDelCell != null)) {
+                this.AllowDelCell(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowChartGuide(object sender, _DCell2000Events_AllowChartGuideEvent e) {
+            if ((this.AllowChartGuide != null)) {
+                this.AllowChartGuide(sender, e);
+            }
+        }
+        
+        internal void RaiseOnLeftColChange(object sender, _DCell2000Events_LeftColChangeEvent e) {
+            if ((this.LeftColChange != null)) {
+                this.LeftColChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnTopRowChange(object sender, _DCell2000Events_TopRowChangeEvent e) {
+            if ((this.TopRowChange != null)) {
+                this.TopRowChange(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseLClick(object sender, _DCell2000Events_MouseLClickEvent e) {
+            if ((this.MouseLClick != null)) {
+                this.MouseLClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseRClick(object sender, _DCell2000Events_MouseRClickEvent e) {
+            if ((this.MouseRClick != null)) {
+                this.MouseRClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseDClick(object sender, _DCell2000Events_MouseDClickEvent e) {
+            if ((this.MouseDClick != null)) {
+                this.MouseDClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseMoving(object sender, _DCell2000Events_MouseMovingEvent e) {
+            if ((this.MouseMoving != null)) {
+                this.MouseMoving(sender, e);
+            }
+        }
+        
+        internal void RaiseOnEditFinish(object sender, _DCell2000Events_EditFinishEvent e) {
+            if ((this.EditFinish != null)) {
+                this.EditFinish(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowSizeRow(object sender, _DCell2000Events_AllowSizeRowEvent e) {
+            if ((this.AllowSizeRow != null)) {
+                this.AllowSizeRow(sender, e);
+            }
+        }
+        
+        internal void RaiseOnSheetChanged(object sender, _DCell2000Events_SheetChangedEvent e) {
+            if ((this.SheetChanged != null)) {
+                this.SheetChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnInputFormula(object sender, _DCell2000Events_InputFormulaEvent e) {
+            if ((this.InputFormula != null)) {
+                this.InputFormula(sender, e);
+            }
+        }
+        
+        internal void RaiseOnSpinCellScrolled(object sender, _DCell2000Events_SpinCellScrolledEvent e) {
+            if ((this.SpinCellScrolled != null)) {
+                this.SpinCellScrolled(sender, e);
+            }
+        }
+        
+        internal void RaiseOnStartPrintDoc(object sender, _DCell2000Events_StartPrintDocEvent e) {
+            if ((this.StartPrintDoc != null)) {
+                this.StartPrintDoc(sender, e);
+            }
+        }
+        
+        internal void RaiseOnEndPrintDoc(object sender, _DCell2000Events_EndPrintDocEvent e) {
+            if ((this.EndPrintDoc != null)) {
+                this.EndPrintDoc(sender, e);
+            }
+        }
+        
+        internal void RaiseOnRadioCellChanged(object sender, _DCell2000Events_RadioCellChangedEvent e) {
+            if ((this.RadioCellChanged != null)) {
+                this.RadioCellChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnSelChanged(object sender, _DCell2000Events_SelChangedEvent e) {
+            if ((this.SelChanged != null)) {
+                this.SelChanged(sender, e);
+            }
+        }
+        
+        internal void RaiseOnPrintFromPreview(object sender, _DCell2000Events_PrintFromPreviewEvent e) {
+            if ((this.PrintFromPreview != null)) {
+                this.PrintFromPreview(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMenuStart(object sender, _DCell2000Events_MenuStartEvent e) {
+            if ((this.MenuStart != null)) {
+                this.MenuStart(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMenuCommand(object sender, _DCell2000Events_MenuCommandEvent e) {
+            if ((this.MenuCommand != null)) {
+                this.MenuCommand(sender, e);
+            }
+        }
+        
+        internal void RaiseOnQueryFuncGuide(object sender, _DCell2000Events_QueryFuncGuideEvent e) {
+            if ((this.QueryFuncGuide != null)) {
+                this.QueryFuncGuide(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFuncGuide(object sender, _DCell2000Events_FuncGuideEvent e) {
+            if ((this.FuncGuide != null)) {
+                this.FuncGuide(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCalcFunc(object sender, _DCell2000Events_CalcFuncEvent e) {
+            if ((this.CalcFunc != null)) {
+                this.CalcFunc(sender, e);
+            }
+        }
+        
+        internal void RaiseOnButtonCellClicked(object sender, _DCell2000Events_ButtonCellClickedEvent e) {
+            if ((this.ButtonCellClicked != null)) {
+                this.ButtonCellClicked(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowMerge(object sender, _DCell2000Events_AllowMergeEvent e) {
+            if ((this.AllowMerge != null)) {
+                this.AllowMerge(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowDropEvent(object sender, _DCell2000Events_AllowDropEvent e) {
+            if ((this.AllowDropEvent != null)) {
+                this.AllowDropEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAllowEditSheetLabel(object sender, _DCell2000Events_AllowEditSheetLabelEvent e) {
+            if ((this.AllowEditSheetLabel != null)) {
+                this.AllowEditSheetLabel(sender, e);
+            }
+        }
+        
+        internal void RaiseOnChangeCell(object sender, _DCell2000Events_ChangeCellEvent e) {
+            if ((this.ChangeCell != null)) {
+                this.ChangeCell(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCompageExpanded(object sender, _DCell2000Events_CompageExpandedEvent e) {
+            if ((this.CompageExpanded != null)) {
+                this.CompageExpanded(sender, e);
+            }
+        }
+        
+        internal void RaiseOnChartItemActived(object sender, _DCell2000Events_ChartItemActivedEvent e) {
+            if ((this.ChartItemActived != null)) {
+                this.ChartItemActived(sender, e);
+            }
+        }
+        
+        internal void RaiseOnChartSeriesActived(object sender, _DCell2000Events_ChartSeriesActivedEvent e) {
+            if ((this.ChartSeriesActived != null)) {
+                this.ChartSeriesActived(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnBeforePrintOnePage(object sender, _DCell2000Events_OnBeforePrintOnePageEvent e) {
+            if ((this.OnBeforePrintOnePage != null)) {
+                this.OnBeforePrintOnePage(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAfterPrintOnePage(object sender, System.EventArgs e) {
+            if ((this.OnAfterPrintOnePage != null)) {
+                this.OnAfterPrintOnePage(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCalcFuncEx(object sender, _DCell2000Events_CalcFuncExEvent e) {
+            if ((this.CalcFuncEx != null)) {
+                this.CalcFuncEx(sender, e);
+            }
+        }
+        
+        internal void RaiseOnDroptreeItemSelected(object sender, _DCell2000Events_DroptreeItemSelectedEvent e) {
+            if ((this.DroptreeItemSelected != null)) {
+                this.DroptreeItemSelected(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFormulaEdit(object sender, _DCell2000Events_FormulaEditEvent e) {
+            if ((this.FormulaEdit != null)) {
+                this.FormulaEdit(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAddFloatImage(object sender, _DCell2000Events_OnAddFloatImageEvent e) {
+            if ((this.OnAddFloatImage != null)) {
+                this.OnAddFloatImage(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnDelFloatImage(object sender, _DCell2000Events_OnDelFloatImageEvent e) {
+            if ((this.OnDelFloatImage != null)) {
+                this.OnDelFloatImage(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnSelectFloatImage(object sender, _DCell2000Events_OnSelectFloatImageEvent e) {
+            if ((this.OnSelectFloatImage != null)) {
+                this.OnSelectFloatImage(sender, e);
+            }
+        }
+        
+        internal void RaiseOnInputCellFormula(object sender, _DCell2000Events_InputCellFormulaEvent e) {
+            if ((this.InputCellFormula != null)) {
+                this.InputCellFormula(sender, e);
+            }
+        }
+        
+        internal void RaiseOnChartItemSelected(object sender, _DCell2000Events_ChartItemSelectedEvent e) {
+            if ((this.ChartItemSelected != null)) {
+                this.ChartItemSelected(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCopy(object sender, _DCell2000Events_OnCopyEvent e) {
+            if ((this.OnCopy != null)) {
+                this.OnCopy(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnPaste(object sender, _DCell2000Events_OnPasteEvent e) {
+            if ((this.OnPaste != null)) {
+                this.OnPaste(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnCut(object sender, _DCell2000Events_OnCutEvent e) {
+            if ((this.OnCut != null)) {
+                this.OnCut(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseMoving2(object sender, _DCell2000Events_MouseMoving2Event e) {
+            if ((this.MouseMoving2 != null)) {
+                this.MouseMoving2(sender, e);
+            }
+        }
+        
+        internal void RaiseOnSelChanging(object sender, _DCell2000Events_SelChangingEvent e) {
+            if ((this.SelChanging != null)) {
+                this.SelChanging(sender, e);
+            }
+        }
+        
+        internal void RaiseOnStartExtend(object sender, _DCell2000Events_StartExtendEvent e) {
+            if ((this.StartExtend != null)) {
+                this.StartExtend(sender, e);
+            }
+        }
+        
+        internal void RaiseOnEndExtend(object sender, _DCell2000Events_EndExtendEvent e) {
+            if ((this.EndExtend != null)) {
+                this.EndExtend(sender, e);
+            }
+        }
+        
+        internal void RaiseOnExtendPasteEvent(object sender, _DCell2000Events_ExtendPasteEvent e) {
+            if ((this.ExtendPasteEvent != null)) {
+                this.ExtendPasteEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnAfterEdit(object sender, _DCell2000Events_AfterEditEvent e) {
+            if ((this.AfterEdit != null)) {
+                this.AfterEdit(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnAfterPaste(object sender, _DCell2000Events_OnAfterPasteEvent e) {
+            if ((this.OnAfterPaste != null)) {
+                this.OnAfterPaste(sender, e);
+            }
+        }
+        
+        internal void RaiseOnOnIconMouseLDown(object sender, _DCell2000Events_OnIconMouseLDownEvent e) {
+            if ((this.OnIconMouseLDown != null)) {
+                this.OnIconMouseLDown(sender, e);
+            }
+        }
+        
+        internal void RaiseOnKeyDownEvent(object sender, _DCell2000Events_KeyDownEvent e) {
+            if ((this.KeyDownEvent != null)) {
+                this.KeyDownEvent(sender, e);
+            }
         }
     }
 }

@@ -3,6 +3,642 @@ using System.Runtime.InteropServices;
 using CELL50Lib_ECELL;
 
 namespace AxCELL50Lib_ECELL {
+  public class _DCell2000Events_DropCellSelectedEvent {
+    public int col;
+    public int row;
+
+    public _DCell2000Events_DropCellSelectedEvent(int col, int row) {
+      this.col = col;
+      this.row = row;
+    }
+  }
+  
+  public class _DCell2000Events_CheckCellChangedEvent {
+    public int col;
+    public int row;
+
+    public _DCell2000Events_CheckCellChangedEvent(int col, int row) {
+      this.col = col;
+      this.row = row;
+    }
+  }
+  
+  public class _DCell2000Events_AllowMoveEvent {
+    public int oldcol;
+    public int oldrow;
+    public int newcol;
+    public int newrow;
+    public int approve;
+
+    public _DCell2000Events_AllowMoveEvent(int oldcol, int oldrow, int newcol,
+        int newrow, int approve) {
+      this.oldcol = oldcol;
+      this.oldrow = oldrow;
+      this.newcol = newcol;
+      this.newrow = newrow;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowSizeColEvent {
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_AllowSizeColEvent(int col, int row, int approve) {
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowInputFormulaEvent {
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_AllowInputFormulaEvent(int col, int row,
+        int approve) {
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowEditCellEvent {
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_AllowEditCellEvent(int col, int row, int approve) {
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowDelCellEvent {
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_AllowDelCellEvent(int col, int row, int approve) {
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowChartGuideEvent {
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_AllowChartGuideEvent(int col, int row,
+        int approve) {
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_LeftColChangeEvent {
+    public int oldcol;
+    public int newcol;
+
+    public _DCell2000Events_LeftColChangeEvent(int oldcol, int newcol) {
+      this.oldcol = oldcol;
+      this.newcol = newcol;
+    }
+  }
+  
+  public class _DCell2000Events_TopRowChangeEvent {
+    public int oldrow;
+    public int newrow;
+
+    public _DCell2000Events_TopRowChangeEvent(int oldrow, int newrow) {
+      this.oldrow = oldrow;
+      this.newrow = newrow;
+    }
+  }
+  
+  public class _DCell2000Events_MouseLClickEvent {
+    public int col;
+    public int row;
+    public int updn;
+
+    public _DCell2000Events_MouseLClickEvent(int col, int row, int updn) {
+      this.col = col;
+      this.row = row;
+      this.updn = updn;
+    }
+  }
+  
+  public class _DCell2000Events_MouseRClickEvent {
+    public int col;
+    public int row;
+    public int updn;
+
+    public _DCell2000Events_MouseRClickEvent(int col, int row, int updn) {
+      this.col = col;
+      this.row = row;
+      this.updn = updn;
+    }
+  }
+  
+  public class _DCell2000Events_MouseDClickEvent {
+    public int col;
+    public int row;
+
+    public _DCell2000Events_MouseDClickEvent(int col, int row) {
+      this.col = col;
+      this.row = row;
+    }
+  }
+  
+  public class _DCell2000Events_MouseMovingEvent {
+    public int nFlags;
+    public int col;
+    public int row;
+    public int x;
+    public int y;
+
+    public _DCell2000Events_MouseMovingEvent(int nFlags, int col, int row,
+        int x, int y) {
+      this.nFlags = nFlags;
+      this.col = col;
+      this.row = row;
+      this.x = x;
+      this.y = y;
+    }
+  }
+  
+  public class _DCell2000Events_EditFinishEvent {
+    public string text;
+    public int approve;
+
+    public _DCell2000Events_EditFinishEvent(String text, int approve) {
+      this.text = text;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowSizeRowEvent {
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_AllowSizeRowEvent(int col, int row, int approve) {
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_SheetChangedEvent {
+    public int oldsheet;
+    public int newsheet;
+
+    public _DCell2000Events_SheetChangedEvent(int oldsheet, int newsheet) {
+      this.oldsheet = oldsheet;
+      this.newsheet = newsheet;
+    }
+  }
+  
+  public class _DCell2000Events_InputFormulaEvent {
+    public int col;
+    public int row;
+    public int processed;
+
+    public _DCell2000Events_InputFormulaEvent(int col, int row, int processed) {
+      this.col = col;
+      this.row = row;
+      this.processed = processed;
+    }
+  }
+  
+  public class _DCell2000Events_SpinCellScrolledEvent {
+    public int col;
+    public int row;
+
+    public _DCell2000Events_SpinCellScrolledEvent(int col, int row) {
+      this.col = col;
+      this.row = row;
+    }
+  }
+  
+  public class _DCell2000Events_StartPrintDocEvent {
+    public int dc;
+
+    public _DCell2000Events_StartPrintDocEvent(int dc) {
+      this.dc = dc;
+    }
+  }
+  
+  public class _DCell2000Events_EndPrintDocEvent {
+    public int dc;
+
+    public _DCell2000Events_EndPrintDocEvent(int dc) {
+      this.dc = dc;
+    }
+  }
+  
+  public class _DCell2000Events_RadioCellChangedEvent {
+    public int col;
+    public int row;
+
+    public _DCell2000Events_RadioCellChangedEvent(int col, int row) {
+      this.col = col;
+      this.row = row;
+    }
+  }
+  
+  public class _DCell2000Events_SelChangedEvent {
+    public int oldcol;
+    public int oldrow;
+    public int newcol;
+    public int newrow;
+
+    public _DCell2000Events_SelChangedEvent(int oldcol, int oldrow, int newcol,
+        int newrow) {
+      this.oldcol = oldcol;
+      this.oldrow = oldrow;
+      this.newcol = newcol;
+      this.newrow = newrow;
+    }
+  }
+  
+  public class _DCell2000Events_PrintFromPreviewEvent {
+    public int processed;
+
+    public _DCell2000Events_PrintFromPreviewEvent(int processed) {
+      this.processed = processed;
+    }
+  }
+  
+  public class _DCell2000Events_MenuStartEvent {
+    public int col;
+    public int row;
+    public int section;
+
+    public _DCell2000Events_MenuStartEvent(int col, int row, int section) {
+      this.col = col;
+      this.row = row;
+      this.section = section;
+    }
+  }
+  
+  public class _DCell2000Events_MenuCommandEvent {
+    public int col;
+    public int row;
+    public int itemid;
+
+    public _DCell2000Events_MenuCommandEvent(int col, int row, int itemid) {
+      this.col = col;
+      this.row = row;
+      this.itemid = itemid;
+    }
+  }
+  
+  public class _DCell2000Events_QueryFuncGuideEvent {
+    public string name;
+    public int hasguide;
+
+    public _DCell2000Events_QueryFuncGuideEvent(string name, int hasguide) {
+      this.name = name;
+      this.hasguide = hasguide;
+    }
+  }
+  
+  public class _DCell2000Events_FuncGuideEvent {
+    public int parentwnd;
+    public string name;
+
+    public _DCell2000Events_FuncGuideEvent(int parentwnd, string name) {
+      this.parentwnd = parentwnd;
+      this.name = name;
+    }
+  }
+  
+  public class _DCell2000Events_CalcFuncEvent {
+    public string name;
+    public int rettype;
+    public int paranum;
+
+    public _DCell2000Events_CalcFuncEvent(string name, int rettype,
+        int paranum) {
+      this.name = name;
+      this.rettype = rettype;
+      this.paranum = paranum;
+    }
+  }
+  
+  public class _DCell2000Events_ButtonCellClickedEvent {
+    public int col;
+    public int row;
+    public int sheetindex;
+
+    public _DCell2000Events_ButtonCellClickedEvent(int col, int row,
+        int sheetindex) {
+      this.col = col;
+      this.row = row;
+      this.sheetindex = sheetindex;
+    }
+  }
+  
+  public class _DCell2000Events_AllowMergeEvent {
+    public int c1;
+    public int r1;
+    public int c2;
+    public int r2;
+    public int approve;
+
+    public _DCell2000Events_AllowMergeEvent(int c1, int r1, int c2, int r2,
+        int approve) {
+      this.c1 = c1;
+      this.r1 = r1;
+      this.c2 = c2;
+      this.r2 = r2;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowDropEvent {
+    public int col1;
+    public int row1;
+    public int col2;
+    public int row2;
+    public int dropcol;
+    public int droprow;
+    public int approve;
+
+    public _DCell2000Events_AllowDropEvent(int col1, int row1, int col2,
+        int row2, int dropcol, int droprow, int approve) {
+      this.col1 = col1;
+      this.row1 = row1;
+      this.col2 = col2;
+      this.row2 = row2;
+      this.dropcol = dropcol;
+      this.droprow = droprow;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_AllowEditSheetLabelEvent {
+    public int sheet;
+    public int approve;
+
+    public _DCell2000Events_AllowEditSheetLabelEvent(int sheet, int approve) {
+      this.sheet = sheet;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_ChangeCellEvent {
+    public int col;
+    public int row;
+    public string text;
+
+    public _DCell2000Events_ChangeCellEvent(int col, int row, string text) {
+      this.col = col;
+      this.row = row;
+      this.text = text;
+    }
+  }
+  
+  public class _DCell2000Events_CompageExpandedEvent {
+    public int type;
+    public int start;
+    public int end;
+    public int expand;
+
+    public _DCell2000Events_CompageExpandedEvent(int type, int start, int end,
+        int expand) {
+      this.type = type;
+      this.start = start;
+      this.end = end;
+      this.expand = expand;
+    }
+  }
+  
+  public class _DCell2000Events_ChartItemActivedEvent {
+    public int col;
+    public int row;
+    public int sheet;
+
+    public _DCell2000Events_ChartItemActivedEvent(int col, int row, int sheet) {
+      this.col = col;
+      this.row = row;
+      this.sheet = sheet;
+    }
+  }
+  
+  public class _DCell2000Events_ChartSeriesActivedEvent {
+    public int col1;
+    public int row1;
+    public int col2;
+    public int row2;
+    public int sheet;
+
+    public _DCell2000Events_ChartSeriesActivedEvent(int col1, int row1,
+        int col2, int row2, int sheet) {
+      this.col1 = col1;
+      this.row1 = row1;
+      this.col2 = col2;
+      this.row2 = row2;
+      this.sheet = sheet;
+    }
+  }
+  
+  public class _DCell2000Events_OnBeforePrintOnePageEvent {
+    public int pageNo;
+    public int totalPages;
+
+    public _DCell2000Events_OnBeforePrintOnePageEvent(int pageNo,
+        int totalPages) {
+      this.pageNo = pageNo;
+      this.totalPages = totalPages;
+    }
+  }
+  
+  public class _DCell2000Events_CalcFuncExEvent {
+    public int col;
+    public int row;
+    public int sheet;
+    public string name;
+    public int rettype;
+    public int paramnum;
+
+    public _DCell2000Events_CalcFuncExEvent(int col, int row, int sheet,
+        string name, int rettype, int paramnum) {
+      this.col = col;
+      this.row = row;
+      this.sheet = sheet;
+      this.name = name;
+      this.rettype = rettype;
+      this.paramnum = paramnum;
+    }
+  }
+  
+  public class _DCell2000Events_DroptreeItemSelectedEvent {
+    public int col;
+    public int row;
+    public int sheet;
+    public string szItemData;
+    public bool bAccepted;
+
+    public _DCell2000Events_DroptreeItemSelectedEvent(int col, int row,
+        int sheet, String szItemData, bool bAccepted) {
+      this.col = col;
+      this.row = row;
+      this.sheet = sheet;
+      this.szItemData = szItemData;
+      this.bAccepted = bAccepted;
+    }
+  }
+  
+  public class _DCell2000Events_FormulaEditEvent {
+    public int col;
+    public int row;
+    public string formula;
+
+    public _DCell2000Events_FormulaEditEvent(int col, int row, String formula) {
+      this.col = col;
+      this.row = row;
+      this.formula = formula;
+    }
+  }
+  
+  public class _DCell2000Events_OnAddFloatImageEvent {
+    public int sheet;
+    public string name;
+    public int imgIndex;
+
+    public _DCell2000Events_OnAddFloatImageEvent(int sheet, string name,
+        int imgIndex) {
+      this.sheet = sheet;
+      this.name = name;
+      this.imgIndex = imgIndex;
+    }
+  }
+  
+  public class _DCell2000Events_OnDelFloatImageEvent {
+    public int sheet;
+    public string name;
+    public int imgIndex;
+
+    public _DCell2000Events_OnDelFloatImageEvent(int sheet, string name,
+        int imgIndex) {
+      this.sheet = sheet;
+      this.name = name;
+      this.imgIndex = imgIndex;
+    }
+  }
+  
+  public class _DCell2000Events_OnSelectFloatImageEvent {
+    public int sheet;
+    public string name;
+    public int imgIndex;
+
+    public _DCell2000Events_OnSelectFloatImageEvent(int sheet, string name,
+        int imgIndex) {
+      this.sheet = sheet;
+      this.name = name;
+      this.imgIndex = imgIndex;
+    }
+  }
+  
+  public class _DCell2000Events_InputCellFormulaEvent {
+    public int col;
+    public int row;
+    public int sheet;
+    public string formula;
+
+    public _DCell2000Events_InputCellFormulaEvent(int col, int row, int sheet,
+        string formula) {
+      this.col = col;
+      this.row = row;
+      this.sheet = sheet;
+      this.formula = formula;
+    }
+  }
+  
+  public class _DCell2000Events_ChartItemSelectedEvent {
+    public int sheet;
+    public int chartIndex;
+    public int series;
+    public int point;
+
+    public _DCell2000Events_ChartItemSelectedEvent(int sheet, int chartIndex,
+        int series, int point) {
+      this.sheet = sheet;
+      this.chartIndex = chartIndex;
+      this.series = series;
+      this.point = point;
+    }
+  }
+  
+  public class _DCell2000Events_OnCopyEvent {
+    public int col1;
+    public int row1;
+    public int col2;
+    public int row2;
+    public int approve;
+
+    public _DCell2000Events_OnCopyEvent(int col1, int row1, int col2, int row2,
+        int approve) {
+      this.col1 = col1;
+      this.row1 = row1;
+      this.col2 = col2;
+      this.row2 = row2;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_OnPasteEvent {
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_OnPasteEvent(int col, int row, int approve) {
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_OnCutEvent {
+    public int col1;
+    public int row1;
+    public int col2;
+    public int row2;
+    public int approve;
+
+    public _DCell2000Events_OnCutEvent(int col1, int row1, int col2, int row2,
+        int approve) {
+      this.col1 = col1;
+      this.row1 = row1;
+      this.col2 = col2;
+      this.row2 = row2;
+      this.approve = approve;
+    }
+  }
+  
+  public class _DCell2000Events_MouseMoving2Event {
+    public int nFlags;
+    public int col;
+    public int row;
+    public int approve;
+
+    public _DCell2000Events_MouseMoving2Event(int nFlags, int col, int row,
+        int approve) {
+      this.nFlags = nFlags;
+      this.col = col;
+      this.row = row;
+      this.approve = approve;
+    }
+  }
+  
   /// <summary>
   /// Public fields let a handler write approve. The multicaster reads it back after raising the
   /// event and returns it to the control.
