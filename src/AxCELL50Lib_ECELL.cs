@@ -30,10 +30,10 @@ namespace AxCELL50Lib_ECELL {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public virtual bool AllowDbClickTopLabel {
             get {
-                // ocx is null until the hosted control has been created, and again after it is
-                // released. Every member checks it first, so a call in that window throws
-                // InvalidActiveXStateException instead of a NullReferenceException. The name and
-                // PropertyGet kind in the exception identify which access failed.
+                // ocx is null until the hosted control has been created. Every member checks it
+                // first, so a call before then throws InvalidActiveXStateException instead of a
+                // NullReferenceException. The name and PropertyGet kind in the exception identify
+                // which access failed.
                 if ((this.ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("AllowDbClickTopLabel", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
