@@ -220,16 +220,14 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellFloatIcon", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = this.ocx.GetCellFloatIcon(col, row, sheet);
-            return retval;
+            return this.ocx.GetCellFloatIcon(col, row, sheet);
         }
         
         public virtual string GetCellNote2(int col, int row, int sheet) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetCellNote2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = this.ocx.GetCellNote2(col, row, sheet);
-            return retval;
+            return this.ocx.GetCellNote2(col, row, sheet);
         }
         
         /// <summary>
@@ -250,24 +248,21 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSelections", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            CELL50Lib_ECELL.Selection retval = this.ocx.GetSelections(index);
-            return retval;
+            return this.ocx.GetSelections(index);
         }
         
         public virtual int GetSelectionCount() {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetSelectionCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retval = this.ocx.GetSelectionCount();
-            return retval;
+            return this.ocx.GetSelectionCount();
         }
         
         public virtual int GetBarCodeCellType(int col, int row, int sheet) {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetBarCodeCellType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retval = this.ocx.GetBarCodeCellType(col, row, sheet);
-            return retval;
+            return this.ocx.GetBarCodeCellType(col, row, sheet);
         }
         
         /// <summary>
@@ -278,8 +273,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("FindVarsWithCell", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retval = this.ocx.FindVarsWithCell(c1, r1, c2, r2, sheet, ltype);
-            return retval;
+            return this.ocx.FindVarsWithCell(c1, r1, c2, r2, sheet, ltype);
         }
         
         public virtual void AboutBox() {
@@ -300,8 +294,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // The ref arguments are passed straight through, so the caller's variables are updated
             // in place by the hosted control.
-            bool retval = this.ocx.GetChartDataArea2(ref col1, ref row1, ref col2, ref row2, ref areasheet, chartIndex, chartsheet);
-            return retval;
+            return this.ocx.GetChartDataArea2(ref col1, ref row1, ref col2, ref row2, ref areasheet, chartIndex, chartsheet);
         }
         
         public virtual void SetProcessed(bool bProcess) {

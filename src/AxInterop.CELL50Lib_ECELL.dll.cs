@@ -40,8 +40,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellPasswordChar", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetCellPasswordChar(col, row, sheet);
-            return ret;
+            return this.ocx.GetCellPasswordChar(col, row, sheet);
         }
         
         /// <summary>
@@ -61,8 +60,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellCurrencySymbol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.SetCellCurrencySymbol(col, row, sheet, symbol);
-            return ret;
+            return this.ocx.SetCellCurrencySymbol(col, row, sheet, symbol);
         }
         
         /// <summary>
@@ -72,8 +70,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellCurrencySymbol", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetCellCurrencySymbol(col, row, sheet);
-            return ret;
+            return this.ocx.GetCellCurrencySymbol(col, row, sheet);
         }
         
         /// <summary>
@@ -84,8 +81,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDroplistCellKey", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The setter returns a string, not a status, and it is passed back unchanged.
-            string ret = this.ocx.SetDroplistCellKey(col, row, sheet, key);
-            return ret;
+            return this.ocx.SetDroplistCellKey(col, row, sheet, key);
         }
         
         /// <summary>
@@ -95,8 +91,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDroplistCellKey", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetDroplistCellKey(col, row, sheet);
-            return ret;
+            return this.ocx.GetDroplistCellKey(col, row, sheet);
         }
         
         /// <summary>
@@ -107,8 +102,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetDroptreeCellKey", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Like the list setter, this returns the control's string result unchanged.
-            string ret = this.ocx.SetDroptreeCellKey(col, row, sheet, key);
-            return ret;
+            return this.ocx.SetDroptreeCellKey(col, row, sheet, key);
         }
         
         /// <summary>
@@ -118,8 +112,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDroptreeCellKey", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetDroptreeCellKey(col, row, sheet);
-            return ret;
+            return this.ocx.GetDroptreeCellKey(col, row, sheet);
         }
         
         /// <summary>
@@ -131,8 +124,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // min and max are forwarded in the caller's order. The wrapper does not swap or check
             // them when min is greater than max.
-            bool ret = this.ocx.SetCellVld(col, row, sheet, checktype, cmptype, min, max);
-            return ret;
+            return this.ocx.SetCellVld(col, row, sheet, checktype, cmptype, min, max);
         }
         
         /// <summary>
@@ -142,8 +134,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellVldInput", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetCellVldInput(col, row, sheet, inputTitle, inputMsg);
-            return ret;
+            return this.ocx.SetCellVldInput(col, row, sheet, inputTitle, inputMsg);
         }
         
         /// <summary>
@@ -153,8 +144,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellVldErr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetCellVldErr(col, row, sheet, errorTitle, errorMsg, errorType);
-            return ret;
+            return this.ocx.SetCellVldErr(col, row, sheet, errorTitle, errorMsg, errorType);
         }
         
         /// <summary>
@@ -164,8 +154,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellVldType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetCellVldType(col, row, sheet, bSet, ltype);
-            return ret;
+            return this.ocx.SetCellVldType(col, row, sheet, bSet, ltype);
         }
         
         /// <summary>
@@ -175,8 +164,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserControl", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetUserControl(lControl);
-            return ret;
+            return this.ocx.SetUserControl(lControl);
         }
         
         /// <summary>
@@ -186,8 +174,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVldType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.GetCellVldType(col, row, sheet, ltype);
-            return ret;
+            return this.ocx.GetCellVldType(col, row, sheet, ltype);
         }
         
         /// <summary>
@@ -201,8 +188,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVldErr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.GetCellVldErr(col, row, sheet, ref errTitle, ref errMsg, ref errType);
-            return ret;
+            return this.ocx.GetCellVldErr(col, row, sheet, ref errTitle, ref errMsg, ref errType);
         }
         
         /// <summary>
@@ -214,8 +200,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVldInput", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.GetCellVldInput(col, row, sheet, ref inputTitle, ref inputMsg);
-            return ret;
+            return this.ocx.GetCellVldInput(col, row, sheet, ref inputTitle, ref inputMsg);
         }
         
         /// <summary>
@@ -227,8 +212,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVld", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.GetCellVld(col, row, sheet, ref checktype, ref cmptype, ref min, ref max);
-            return ret;
+            return this.ocx.GetCellVld(col, row, sheet, ref checktype, ref cmptype, ref min, ref max);
         }
         
         /// <summary>
@@ -249,8 +233,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSecondFormula", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.SetSecondFormula(col, row, sheet, text);
-            return ret;
+            return this.ocx.SetSecondFormula(col, row, sheet, text);
         }
         
         /// <summary>
@@ -262,8 +245,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // nPos picks which formula slot is set. GetCellVldFormula reads it back with the same
             // nPos.
-            bool ret = this.ocx.SetCellVldFormula(col, row, sheet, checktype, cmptype, nPos, text);
-            return ret;
+            return this.ocx.SetCellVldFormula(col, row, sheet, checktype, cmptype, nPos, text);
         }
         
         /// <summary>
@@ -274,8 +256,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("CheckAllValidCell", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Checks every cell. The ltype code selects the kind of check and is passed unchanged.
-            bool ret = this.ocx.CheckAllValidCell(ltype);
-            return ret;
+            return this.ocx.CheckAllValidCell(ltype);
         }
         
         /// <summary>
@@ -297,8 +278,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellVldFormula", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetCellVldFormula(col, row, sheet, nPos);
-            return ret;
+            return this.ocx.GetCellVldFormula(col, row, sheet, nPos);
         }
         
         /// <summary>
@@ -310,8 +290,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("FindAllAreaVars", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.FindAllAreaVars(col1, row1, col2, row2, sheet);
-            return ret;
+            return this.ocx.FindAllAreaVars(col1, row1, col2, row2, sheet);
         }
         
         /// <summary>
@@ -336,8 +315,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellImage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.GetCellImage(col, row, sheet, ref imageindex, ref style, ref halign, ref valign);
-            return ret;
+            return this.ocx.GetCellImage(col, row, sheet, ref imageindex, ref style, ref halign, ref valign);
         }
         
         /// <summary>
@@ -347,8 +325,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFunGroup", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetFunGroup(funName);
-            return ret;
+            return this.ocx.GetFunGroup(funName);
         }
         
         /// <summary>
@@ -359,8 +336,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeFunAndGroup", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Both lists go to the control as long strings and are not parsed here.
-            bool ret = this.ocx.ChangeFunAndGroup(funtionStr, groupStr);
-            return ret;
+            return this.ocx.ChangeFunAndGroup(funtionStr, groupStr);
         }
         
         /// <summary>
@@ -370,8 +346,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSecondFormula", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetSecondFormula(col, row, sheet);
-            return ret;
+            return this.ocx.GetSecondFormula(col, row, sheet);
         }
         
         /// <summary>
@@ -382,8 +357,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetButtonCellImg", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // lImg is an image index passed unchecked.
-            int ret = this.ocx.SetButtonCellImg(col, row, sheet, lImg);
-            return ret;
+            return this.ocx.SetButtonCellImg(col, row, sheet, lImg);
         }
         
         /// <summary>
@@ -395,8 +369,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellPosition", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetCellPosition(col, row, ref x, ref y, pos);
-            return ret;
+            return this.ocx.GetCellPosition(col, row, ref x, ref y, pos);
         }
         
         /// <summary>
@@ -406,8 +379,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsMultiSelected", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.IsMultiSelected();
-            return ret;
+            return this.ocx.IsMultiSelected();
         }
         
         /// <summary>
@@ -419,8 +391,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("Replace", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.Replace(searchText, searchDir, searchMode, searchRange, searchOption, replaceText, replaceAll);
-            return ret;
+            return this.ocx.Replace(searchText, searchDir, searchMode, searchRange, searchOption, replaceText, replaceAll);
         }
         
         /// <summary>
@@ -430,8 +401,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFunNames", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetFunNames(strTypeName);
-            return ret;
+            return this.ocx.GetFunNames(strTypeName);
         }
         
         /// <summary>
@@ -445,8 +415,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // The name is typed object, not string, and is handed over untouched. Whatever the
             // control cannot accept surfaces as its own error, not a check made here.
-            string ret = this.ocx.GetBase64CodeFile(strName);
-            return ret;
+            return this.ocx.GetBase64CodeFile(strName);
         }
         
         /// <summary>
@@ -458,8 +427,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetBase64codeImage", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.SetBase64codeImage(imgIndex, code);
-            return ret;
+            return this.ocx.SetBase64codeImage(imgIndex, code);
         }
         
         /// <summary>
@@ -483,8 +451,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellCalcLevel", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.SetCellCalcLevel(col, row, sheet, level);
-            return ret;
+            return this.ocx.SetCellCalcLevel(col, row, sheet, level);
         }
         
         /// <summary>
@@ -495,8 +462,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellStyle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // bSet chooses between setting and clearing the given style bits in the control.
-            int ret = this.ocx.SetCellStyle(col, row, sheet, style, bSet);
-            return ret;
+            return this.ocx.SetCellStyle(col, row, sheet, style, bSet);
         }
         
         /// <summary>
@@ -507,8 +473,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellControl", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetCellControl(lControl, bSet);
-            return ret;
+            return this.ocx.SetCellControl(lControl, bSet);
         }
         
         /// <summary>
@@ -534,8 +499,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // The short sheet is widened or passed exactly as declared by the control interface.
             // Changing it to int here would not compile against that interface.
-            int ret = this.ocx.GetRadioCellStyle(col, row, sheet);
-            return ret;
+            return this.ocx.GetRadioCellStyle(col, row, sheet);
         }
         
         /// <summary>
@@ -546,8 +510,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSuperVldType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Acts on the whole control, with no cell or sheet argument.
-            int ret = this.ocx.SetSuperVldType(ltype);
-            return ret;
+            return this.ocx.SetSuperVldType(ltype);
         }
         
         /// <summary>
@@ -558,8 +521,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellCheckUnique", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // rangeName is stored on the cell by the control, and GetCellCheckUnique returns it.
-            bool ret = this.ocx.SetCellCheckUnique(col, row, sheet, rangeName);
-            return ret;
+            return this.ocx.SetCellCheckUnique(col, row, sheet, rangeName);
         }
         
         /// <summary>
@@ -569,8 +531,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellCheckUnique", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetCellCheckUnique(col, row, sheet);
-            return ret;
+            return this.ocx.GetCellCheckUnique(col, row, sheet);
         }
         
         /// <summary>
@@ -582,8 +543,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // The rename is done by the control across cell contents. The wrapper only reports its
             // bool result.
-            bool ret = this.ocx.ChangeFormulaName(srcname, dstname);
-            return ret;
+            return this.ocx.ChangeFormulaName(srcname, dstname);
         }
         
         /// <summary>
@@ -594,8 +554,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellsContainFun", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // type is forwarded as given, and the found cells come back as a single string.
-            string ret = this.ocx.GetCellsContainFun(funs, type);
-            return ret;
+            return this.ocx.GetCellsContainFun(funs, type);
         }
         
         /// <summary>
@@ -606,8 +565,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDroplistCellType", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // type is an input selecting what to report, and it is not an output.
-            int ret = this.ocx.GetDroplistCellType(col, row, sheet, type);
-            return ret;
+            return this.ocx.GetDroplistCellType(col, row, sheet, type);
         }
         
         /// <summary>
@@ -631,8 +589,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("EndRecordAction", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.EndRecordAction(tag);
-            return ret;
+            return this.ocx.EndRecordAction(tag);
         }
         
         /// <summary>
@@ -644,8 +601,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // The index is passed unchecked, so out-of-range handling is whatever the control
             // does.
-            string ret = this.ocx.GetActionTag(index);
-            return ret;
+            return this.ocx.GetActionTag(index);
         }
         
         /// <summary>
@@ -678,8 +634,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellLimitText", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.SetCellLimitText(col, row, sheet, lmax);
-            return ret;
+            return this.ocx.SetCellLimitText(col, row, sheet, lmax);
         }
         
         /// <summary>
@@ -690,8 +645,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("AddFloatIcon", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.AddFloatIcon(name, imgIndex, imgCount, postion, behavior, name2);
-            return ret;
+            return this.ocx.AddFloatIcon(name, imgIndex, imgCount, postion, behavior, name2);
         }
         
         /// <summary>
@@ -702,8 +656,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFloatIcon", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // name should be one returned by AddFloatIcon. The wrapper does not check that.
-            bool ret = this.ocx.SetCellFloatIcon(col, row, sheet, name);
-            return ret;
+            return this.ocx.SetCellFloatIcon(col, row, sheet, name);
         }
         
         /// <summary>
@@ -725,8 +678,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ActivateOleItem", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object ret = this.ocx.ActivateOleItem(descriptor, flag);
-            return ret;
+            return this.ocx.ActivateOleItem(descriptor, flag);
         }
         
         /// <summary>
@@ -739,8 +691,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFirstOleItem", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetFirstOleItem();
-            return ret;
+            return this.ocx.GetFirstOleItem();
         }
         
         /// <summary>
@@ -752,8 +703,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetNextOleItem", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetNextOleItem();
-            return ret;
+            return this.ocx.GetNextOleItem();
         }
         
         /// <summary>
@@ -763,8 +713,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetOleItemState", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetOleItemState(descriptor, flag);
-            return ret;
+            return this.ocx.GetOleItemState(descriptor, flag);
         }
         
         /// <summary>
@@ -775,8 +724,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("MoveOleItem", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The position and size are forwarded together. flag is passed as given.
-            bool ret = this.ocx.MoveOleItem(descriptor, x, y, cx, cy, flag);
-            return ret;
+            return this.ocx.MoveOleItem(descriptor, x, y, cx, cy, flag);
         }
         
         /// <summary>
@@ -798,8 +746,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetOleItemStyle", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.SetOleItemStyle(descriptor, lAdd, lRemove);
-            return ret;
+            return this.ocx.SetOleItemStyle(descriptor, lAdd, lRemove);
         }
         
         /// <summary>
@@ -811,8 +758,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeOleItemDescriptor", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.ChangeOleItemDescriptor(descriptor, newDescriptor);
-            return ret;
+            return this.ocx.ChangeOleItemDescriptor(descriptor, newDescriptor);
         }
         
         /// <summary>
@@ -824,8 +770,7 @@ namespace AxCELL50Lib_ECELL {
             }
             // flag and the XML source go straight to the control. Parse failures show up only in
             // the returned code or the control's own error.
-            int ret = this.ocx.RSDefXmlSet(name, xmlsrc, flag);
-            return ret;
+            return this.ocx.RSDefXmlSet(name, xmlsrc, flag);
         }
         
         /// <summary>
@@ -845,8 +790,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsWorkbookXLineEnable", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.IsWorkbookXLineEnable();
-            return ret;
+            return this.ocx.IsWorkbookXLineEnable();
         }
         
         /// <summary>
@@ -892,8 +836,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetShowExpr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string ret = this.ocx.GetShowExpr(index);
-            return ret;
+            return this.ocx.GetShowExpr(index);
         }
         
         /// <summary>
@@ -903,8 +846,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellShowExpr", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetCellShowExpr(col, row, sheet);
-            return ret;
+            return this.ocx.GetCellShowExpr(col, row, sheet);
         }
         
         /// <summary>
@@ -925,8 +867,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("IsShowExprEnabled", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool ret = this.ocx.IsShowExprEnabled(sheet);
-            return ret;
+            return this.ocx.IsShowExprEnabled(sheet);
         }
         
         /// <summary>
@@ -937,8 +878,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellTextLineSpace", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The spacing is passed as a double, while the matching getter returns an int.
-            int ret = this.ocx.SetCellTextLineSpace(col, row, sheet, linespace);
-            return ret;
+            return this.ocx.SetCellTextLineSpace(col, row, sheet, linespace);
         }
         
         /// <summary>
@@ -948,8 +888,7 @@ namespace AxCELL50Lib_ECELL {
             if ((this.ocx == null)) {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCellTextLineSpace", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int ret = this.ocx.GetCellTextLineSpace(col, row, sheet);
-            return ret;
+            return this.ocx.GetCellTextLineSpace(col, row, sheet);
         }
         
         /// <summary>
@@ -960,8 +899,7 @@ namespace AxCELL50Lib_ECELL {
                 throw new global::System.Windows.Forms.AxHost.InvalidActiveXStateException("SetCellFontAutoZoom", global::System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // autozoom is an int code forwarded unchanged.
-            int ret = this.ocx.SetCellFontAutoZoom(col, row, sheet, autozoom);
-            return ret;
+            return this.ocx.SetCellFontAutoZoom(col, row, sheet, autozoom);
         }
     }
 }
